@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+
+namespace Luxmeter_GM1020_Desktop
+{
+    public partial class FormMain : Form
+    {
+        public FormMain()
+        {
+            InitializeComponent();
+        }
+
+        private void FormMain_Load(object sender, EventArgs e)
+        {
+            MultiLanguage.LoadLanguage(this);
+        }
+    }
+}
