@@ -18,12 +18,14 @@ namespace Luxmeter_GM1020_Desktop
             this.buttonEnglish.Location = new System.Drawing.Point(12, 12);
             this.buttonEnglish.Name = "buttonEnglish";
             this.buttonEnglish.Text = "EN";
+            this.buttonEnglish.Click += new System.EventHandler(this.buttonEnglish_Click);
             // 
             // buttonChinese
             // 
             this.buttonChinese.Location = new System.Drawing.Point(93, 12);
             this.buttonChinese.Name = "buttonChinese";
             this.buttonChinese.Text = "CN";
+            this.buttonChinese.Click += new System.EventHandler(this.buttonChinese_Click);
             // 
             // panelMeter
             // 

@@ -14,5 +14,17 @@ namespace Luxmeter_GM1020_Desktop
         {
             MultiLanguage.LoadLanguage(this);
         }
+
+        private void buttonEnglish_Click(object sender, EventArgs e)
+        {
+            MultiLanguage.SetDefaultLanguage("English");
+            MultiLanguage.LoadLanguage(this);
+        }
+
+        private void buttonChinese_Click(object sender, EventArgs e)
+        {
+            MultiLanguage.SetDefaultLanguage("Chinese");
+            MultiLanguage.LoadLanguage(this);
+        }
     }
 }
