@@ -12,66 +12,46 @@ namespace Luxmeter_GM1020_Desktop
             this.dataGridViewRecord = new System.Windows.Forms.DataGridView();
             this.columnTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.columnLux = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            // 
-            // buttonEnglish
-            // 
+
             this.buttonEnglish.Location = new System.Drawing.Point(12, 12);
             this.buttonEnglish.Name = "buttonEnglish";
             this.buttonEnglish.Text = "EN";
             this.buttonEnglish.Click += new System.EventHandler(this.buttonEnglish_Click);
-            // 
-            // buttonChinese
-            // 
+
             this.buttonChinese.Location = new System.Drawing.Point(93, 12);
             this.buttonChinese.Name = "buttonChinese";
             this.buttonChinese.Text = "CN";
             this.buttonChinese.Click += new System.EventHandler(this.buttonChinese_Click);
-            // 
-            // panelMeter
-            // 
+
             this.panelMeter.Controls.Add(this.lxLedControlLux);
             this.panelMeter.Controls.Add(this.labelUnit);
             this.panelMeter.Controls.Add(this.dataGridViewRecord);
             this.panelMeter.Location = new System.Drawing.Point(12, 41);
             this.panelMeter.Name = "panelMeter";
             this.panelMeter.Size = new System.Drawing.Size(360, 260);
-            // 
-            // lxLedControlLux
-            // 
+
             this.lxLedControlLux.Location = new System.Drawing.Point(3, 3);
             this.lxLedControlLux.Name = "lxLedControlLux";
             this.lxLedControlLux.Size = new System.Drawing.Size(200, 40);
             this.lxLedControlLux.Text = "0.0";
-            // 
-            // labelUnit
-            // 
+
             this.labelUnit.Location = new System.Drawing.Point(209, 15);
             this.labelUnit.Name = "labelUnit";
             this.labelUnit.Text = "lx";
-            // 
-            // dataGridViewRecord
-            // 
+
             this.dataGridViewRecord.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.columnTime,
             this.columnLux});
             this.dataGridViewRecord.Location = new System.Drawing.Point(3, 49);
             this.dataGridViewRecord.Name = "dataGridViewRecord";
             this.dataGridViewRecord.Size = new System.Drawing.Size(354, 208);
-            // 
-            // columnTime
-            // 
+
             this.columnTime.HeaderText = "Time";
             this.columnTime.Name = "columnTime";
-            this.columnTime.Width = 150;
-            // 
-            // columnLux
-            // 
+
             this.columnLux.HeaderText = "Lux";
             this.columnLux.Name = "columnLux";
-            this.columnLux.Width = 150;
-            // 
-            // FormMain
-            // 
+
             this.ClientSize = new System.Drawing.Size(384, 313);
             this.Controls.Add(this.buttonEnglish);
             this.Controls.Add(this.buttonChinese);
