@@ -90,7 +90,7 @@ namespace Luxmeter_GM1020_Desktop
         public static Hashtable ReadXML(string frmName, string lang)
         {
             Hashtable hashText;
-            XmlReader reader;
+            XmlReader reader = null;
             XmlDocument doc;
             XmlNode rootNode;
             XmlNodeList nodeList;
@@ -135,6 +135,10 @@ namespace Luxmeter_GM1020_Desktop
             }
             catch
             {
+                if (reader != null)
+                {
+                    reader.Close();
+                }
                 throw;
             }
         }

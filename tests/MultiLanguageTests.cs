@@ -46,6 +46,10 @@ namespace Luxmeter_GM1020_Desktop.Tests
                     Assert.False(MultiLanguage.LoadLanguage(form));
                     Assert.Equal("Light meter", form.Text);
                     Assert.Equal("EN", form.Controls["buttonEnglish"].Text);
+                    if (xml != null)
+                    {
+                        File.WriteAllText(Path.Combine("Languages", MultiLanguage.GetDefaultLanguage() + ".xml"), xml);
+                    }
                 }
             }
             finally
