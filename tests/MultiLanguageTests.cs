@@ -33,10 +33,11 @@ namespace Luxmeter_GM1020_Desktop.Tests
         {
             string home = Directory.GetCurrentDirectory();
             string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(Path.Combine(dir, "Languages"));
+            string file = Path.Combine(dir, "Languages", MultiLanguage.GetDefaultLanguage() + ".xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
             if (xml != null)
             {
-                File.WriteAllText(Path.Combine(dir, "Languages", MultiLanguage.GetDefaultLanguage() + ".xml"), xml);
+                File.WriteAllText(file, xml);
             }
             Directory.SetCurrentDirectory(dir);
             try
@@ -48,7 +49,7 @@ namespace Luxmeter_GM1020_Desktop.Tests
                     Assert.Equal("EN", form.Controls["buttonEnglish"].Text);
                     if (xml != null)
                     {
-                        File.WriteAllText(Path.Combine("Languages", MultiLanguage.GetDefaultLanguage() + ".xml"), xml);
+                        File.WriteAllText(file, xml);
                     }
                 }
             }
