@@ -101,8 +101,6 @@ namespace Luxmeter_GM1020_Desktop
             {
                 hashText = new Hashtable();
 
-                reader = null;
-
                 // The path is relative to the process's current directory. With XmlResolver unset,
                 // external entities and DTD references are not fetched.
                 reader = new XmlTextReader("Languages/" + lang + ".xml") { XmlResolver = null };
